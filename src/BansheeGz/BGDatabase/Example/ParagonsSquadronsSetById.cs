@@ -1,0 +1,860 @@
+using System;
+using HutongGames.PlayMaker;
+using UnityEngine;
+using BansheeGz.BGDatabase;
+using BansheeGz.BGDatabase.Example;
+
+namespace BansheeGz.BGDatabase.Example{
+	/// <summary>
+	/// Listed under this category in the action browser; the class sets the name and enemy
+	/// positions of one ParagonsSquadrons row found by its id.
+	/// </summary>
+	[ActionCategory("BansheeGz")]
+	[Tooltip("Set row data for ParagonsSquadrons meta from GameRepo database by row's id")]
+	public class ParagonsSquadronsSetById : FsmStateAction {
+
+        #region metas and fields
+        
+        /// <summary>
+        /// Cached table handle shared by every instance of this action; it is looked up again when
+        /// still null or when the cached table has been deleted, so a reloaded or rebuilt database
+        /// is picked up on the next access.
+        /// </summary>
+        static BGMetaRow _metaDefault;
+        /// <summary>
+        /// The table is found by its fixed id, not its name, so renaming the table keeps this
+        /// lookup working while recreating it under a new id does not.
+        /// </summary>
+        public static BGMetaRow MetaDefault{
+            get{
+                if(_metaDefault==null || _metaDefault.IsDeleted){
+                    _metaDefault=BGRepo.I.GetMeta<BGMetaRow>(new BGId(5250672476658653779U,8435610743555229327U));
+                }
+                return _metaDefault;
+            }
+        }
+        
+        /// <summary>
+        /// Cached handle to the name field, refreshed the same way as the table when null or
+        /// deleted.
+        /// </summary>
+        static BGFieldEntityName _ufle12jhs77_name;
+        /// <summary>
+        /// The field is fetched by fixed id from MetaDefault and cast to BGFieldEntityName; the
+        /// cast fails if that id belongs to a field of another type.
+        /// </summary>
+        public static BGFieldEntityName __generatedField___name{
+            get{
+                if(_ufle12jhs77_name==null || _ufle12jhs77_name.IsDeleted){
+                    _ufle12jhs77_name=(BGFieldEntityName)MetaDefault.GetField(new BGId(5520759638440061817U,300786720388976799U));
+                }
+                return _ufle12jhs77_name;
+            }
+        }
+        
+        
+        /// <summary>
+        /// Each enemy position handle below follows one pattern: a static cache, resolved by a
+        /// fixed field id from MetaDefault, cast to BGFieldVector3 and fetched again after the
+        /// field is deleted.
+        /// </summary>
+        static BGFieldVector3 _ufle12jhs77_Enemy1Position;
+        /// <summary>
+        /// Reading this property also reads MetaDefault, so a stale table handle is refreshed
+        /// before the field is looked up in it.
+        /// </summary>
+        public static BGFieldVector3 __generatedField___Enemy1Position{
+            get{
+                if(_ufle12jhs77_Enemy1Position==null || _ufle12jhs77_Enemy1Position.IsDeleted){
+                    _ufle12jhs77_Enemy1Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4891590166771334832U,8262952100086185652U));
+                }
+                return _ufle12jhs77_Enemy1Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy2Position;
+        public static BGFieldVector3 __generatedField___Enemy2Position{
+            get{
+                if(_ufle12jhs77_Enemy2Position==null || _ufle12jhs77_Enemy2Position.IsDeleted){
+                    _ufle12jhs77_Enemy2Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5579113292164821636U,5262592982958899370U));
+                }
+                return _ufle12jhs77_Enemy2Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy3Position;
+        public static BGFieldVector3 __generatedField___Enemy3Position{
+            get{
+                if(_ufle12jhs77_Enemy3Position==null || _ufle12jhs77_Enemy3Position.IsDeleted){
+                    _ufle12jhs77_Enemy3Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5395321196549291750U,15924651885163783855U));
+                }
+                return _ufle12jhs77_Enemy3Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy4Position;
+        public static BGFieldVector3 __generatedField___Enemy4Position{
+            get{
+                if(_ufle12jhs77_Enemy4Position==null || _ufle12jhs77_Enemy4Position.IsDeleted){
+                    _ufle12jhs77_Enemy4Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5245933571385060973U,18196858466118767008U));
+                }
+                return _ufle12jhs77_Enemy4Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy5Position;
+        public static BGFieldVector3 __generatedField___Enemy5Position{
+            get{
+                if(_ufle12jhs77_Enemy5Position==null || _ufle12jhs77_Enemy5Position.IsDeleted){
+                    _ufle12jhs77_Enemy5Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5755479089159941409U,9780085073814571930U));
+                }
+                return _ufle12jhs77_Enemy5Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy6Position;
+        public static BGFieldVector3 __generatedField___Enemy6Position{
+            get{
+                if(_ufle12jhs77_Enemy6Position==null || _ufle12jhs77_Enemy6Position.IsDeleted){
+                    _ufle12jhs77_Enemy6Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4806574035140437048U,3543420942480230043U));
+                }
+                return _ufle12jhs77_Enemy6Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy7Position;
+        public static BGFieldVector3 __generatedField___Enemy7Position{
+            get{
+                if(_ufle12jhs77_Enemy7Position==null || _ufle12jhs77_Enemy7Position.IsDeleted){
+                    _ufle12jhs77_Enemy7Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4830547286893256961U,1078035055406899629U));
+                }
+                return _ufle12jhs77_Enemy7Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy8Position;
+        public static BGFieldVector3 __generatedField___Enemy8Position{
+            get{
+                if(_ufle12jhs77_Enemy8Position==null || _ufle12jhs77_Enemy8Position.IsDeleted){
+                    _ufle12jhs77_Enemy8Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5698624219562502915U,17563691768032360341U));
+                }
+                return _ufle12jhs77_Enemy8Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy9Position;
+        public static BGFieldVector3 __generatedField___Enemy9Position{
+            get{
+                if(_ufle12jhs77_Enemy9Position==null || _ufle12jhs77_Enemy9Position.IsDeleted){
+                    _ufle12jhs77_Enemy9Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5232689018085168004U,9133662686427040176U));
+                }
+                return _ufle12jhs77_Enemy9Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy10Position;
+        public static BGFieldVector3 __generatedField___Enemy10Position{
+            get{
+                if(_ufle12jhs77_Enemy10Position==null || _ufle12jhs77_Enemy10Position.IsDeleted){
+                    _ufle12jhs77_Enemy10Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4821427684049811106U,18083438346885761417U));
+                }
+                return _ufle12jhs77_Enemy10Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy11Position;
+        public static BGFieldVector3 __generatedField___Enemy11Position{
+            get{
+                if(_ufle12jhs77_Enemy11Position==null || _ufle12jhs77_Enemy11Position.IsDeleted){
+                    _ufle12jhs77_Enemy11Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4925912440969104843U,2645443044096387221U));
+                }
+                return _ufle12jhs77_Enemy11Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy12Position;
+        public static BGFieldVector3 __generatedField___Enemy12Position{
+            get{
+                if(_ufle12jhs77_Enemy12Position==null || _ufle12jhs77_Enemy12Position.IsDeleted){
+                    _ufle12jhs77_Enemy12Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5227638483070993049U,1719664986912566953U));
+                }
+                return _ufle12jhs77_Enemy12Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy13Position;
+        public static BGFieldVector3 __generatedField___Enemy13Position{
+            get{
+                if(_ufle12jhs77_Enemy13Position==null || _ufle12jhs77_Enemy13Position.IsDeleted){
+                    _ufle12jhs77_Enemy13Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4944174800585257662U,7436437821083100844U));
+                }
+                return _ufle12jhs77_Enemy13Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy14Position;
+        public static BGFieldVector3 __generatedField___Enemy14Position{
+            get{
+                if(_ufle12jhs77_Enemy14Position==null || _ufle12jhs77_Enemy14Position.IsDeleted){
+                    _ufle12jhs77_Enemy14Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5662974780291258544U,12033975368157173432U));
+                }
+                return _ufle12jhs77_Enemy14Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy15Position;
+        public static BGFieldVector3 __generatedField___Enemy15Position{
+            get{
+                if(_ufle12jhs77_Enemy15Position==null || _ufle12jhs77_Enemy15Position.IsDeleted){
+                    _ufle12jhs77_Enemy15Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4718600741125439821U,15104877384149045138U));
+                }
+                return _ufle12jhs77_Enemy15Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy16Position;
+        public static BGFieldVector3 __generatedField___Enemy16Position{
+            get{
+                if(_ufle12jhs77_Enemy16Position==null || _ufle12jhs77_Enemy16Position.IsDeleted){
+                    _ufle12jhs77_Enemy16Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4660084431493153611U,10955800590056534968U));
+                }
+                return _ufle12jhs77_Enemy16Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy17Position;
+        public static BGFieldVector3 __generatedField___Enemy17Position{
+            get{
+                if(_ufle12jhs77_Enemy17Position==null || _ufle12jhs77_Enemy17Position.IsDeleted){
+                    _ufle12jhs77_Enemy17Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5530926867799234716U,1944414420577270419U));
+                }
+                return _ufle12jhs77_Enemy17Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy18Position;
+        public static BGFieldVector3 __generatedField___Enemy18Position{
+            get{
+                if(_ufle12jhs77_Enemy18Position==null || _ufle12jhs77_Enemy18Position.IsDeleted){
+                    _ufle12jhs77_Enemy18Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4894050173603572918U,618060396408188295U));
+                }
+                return _ufle12jhs77_Enemy18Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy19Position;
+        public static BGFieldVector3 __generatedField___Enemy19Position{
+            get{
+                if(_ufle12jhs77_Enemy19Position==null || _ufle12jhs77_Enemy19Position.IsDeleted){
+                    _ufle12jhs77_Enemy19Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5029229359727822353U,13674396742961357724U));
+                }
+                return _ufle12jhs77_Enemy19Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy20Position;
+        public static BGFieldVector3 __generatedField___Enemy20Position{
+            get{
+                if(_ufle12jhs77_Enemy20Position==null || _ufle12jhs77_Enemy20Position.IsDeleted){
+                    _ufle12jhs77_Enemy20Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4780582355050938481U,10090669493438721459U));
+                }
+                return _ufle12jhs77_Enemy20Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy21Position;
+        public static BGFieldVector3 __generatedField___Enemy21Position{
+            get{
+                if(_ufle12jhs77_Enemy21Position==null || _ufle12jhs77_Enemy21Position.IsDeleted){
+                    _ufle12jhs77_Enemy21Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5500613396424744686U,7082946604023568302U));
+                }
+                return _ufle12jhs77_Enemy21Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy22Position;
+        public static BGFieldVector3 __generatedField___Enemy22Position{
+            get{
+                if(_ufle12jhs77_Enemy22Position==null || _ufle12jhs77_Enemy22Position.IsDeleted){
+                    _ufle12jhs77_Enemy22Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5753610473729964173U,3498732502365118357U));
+                }
+                return _ufle12jhs77_Enemy22Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy23Position;
+        public static BGFieldVector3 __generatedField___Enemy23Position{
+            get{
+                if(_ufle12jhs77_Enemy23Position==null || _ufle12jhs77_Enemy23Position.IsDeleted){
+                    _ufle12jhs77_Enemy23Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4860911608248398949U,14842473168600167827U));
+                }
+                return _ufle12jhs77_Enemy23Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy24Position;
+        public static BGFieldVector3 __generatedField___Enemy24Position{
+            get{
+                if(_ufle12jhs77_Enemy24Position==null || _ufle12jhs77_Enemy24Position.IsDeleted){
+                    _ufle12jhs77_Enemy24Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5729528603283440399U,9400381072803564732U));
+                }
+                return _ufle12jhs77_Enemy24Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy25Position;
+        public static BGFieldVector3 __generatedField___Enemy25Position{
+            get{
+                if(_ufle12jhs77_Enemy25Position==null || _ufle12jhs77_Enemy25Position.IsDeleted){
+                    _ufle12jhs77_Enemy25Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4929909475090997356U,10705502279740892569U));
+                }
+                return _ufle12jhs77_Enemy25Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy26Position;
+        public static BGFieldVector3 __generatedField___Enemy26Position{
+            get{
+                if(_ufle12jhs77_Enemy26Position==null || _ufle12jhs77_Enemy26Position.IsDeleted){
+                    _ufle12jhs77_Enemy26Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4817411027832730629U,4912270832106047127U));
+                }
+                return _ufle12jhs77_Enemy26Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy27Position;
+        public static BGFieldVector3 __generatedField___Enemy27Position{
+            get{
+                if(_ufle12jhs77_Enemy27Position==null || _ufle12jhs77_Enemy27Position.IsDeleted){
+                    _ufle12jhs77_Enemy27Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5185303705122777483U,12455385175656643509U));
+                }
+                return _ufle12jhs77_Enemy27Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy28Position;
+        public static BGFieldVector3 __generatedField___Enemy28Position{
+            get{
+                if(_ufle12jhs77_Enemy28Position==null || _ufle12jhs77_Enemy28Position.IsDeleted){
+                    _ufle12jhs77_Enemy28Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4963066364663399557U,5909150332392476306U));
+                }
+                return _ufle12jhs77_Enemy28Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy29Position;
+        public static BGFieldVector3 __generatedField___Enemy29Position{
+            get{
+                if(_ufle12jhs77_Enemy29Position==null || _ufle12jhs77_Enemy29Position.IsDeleted){
+                    _ufle12jhs77_Enemy29Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5363734869594606290U,4663264634689360267U));
+                }
+                return _ufle12jhs77_Enemy29Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy30Position;
+        public static BGFieldVector3 __generatedField___Enemy30Position{
+            get{
+                if(_ufle12jhs77_Enemy30Position==null || _ufle12jhs77_Enemy30Position.IsDeleted){
+                    _ufle12jhs77_Enemy30Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4789175901330655282U,9002454470064641180U));
+                }
+                return _ufle12jhs77_Enemy30Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy31Position;
+        public static BGFieldVector3 __generatedField___Enemy31Position{
+            get{
+                if(_ufle12jhs77_Enemy31Position==null || _ufle12jhs77_Enemy31Position.IsDeleted){
+                    _ufle12jhs77_Enemy31Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5467321629936002741U,1800661276229617822U));
+                }
+                return _ufle12jhs77_Enemy31Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy32Position;
+        public static BGFieldVector3 __generatedField___Enemy32Position{
+            get{
+                if(_ufle12jhs77_Enemy32Position==null || _ufle12jhs77_Enemy32Position.IsDeleted){
+                    _ufle12jhs77_Enemy32Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5470089392344765783U,6579023676372563587U));
+                }
+                return _ufle12jhs77_Enemy32Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy33Position;
+        public static BGFieldVector3 __generatedField___Enemy33Position{
+            get{
+                if(_ufle12jhs77_Enemy33Position==null || _ufle12jhs77_Enemy33Position.IsDeleted){
+                    _ufle12jhs77_Enemy33Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5025893046669172570U,17904359270176487850U));
+                }
+                return _ufle12jhs77_Enemy33Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy34Position;
+        public static BGFieldVector3 __generatedField___Enemy34Position{
+            get{
+                if(_ufle12jhs77_Enemy34Position==null || _ufle12jhs77_Enemy34Position.IsDeleted){
+                    _ufle12jhs77_Enemy34Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4911645116816562026U,8159104789763350165U));
+                }
+                return _ufle12jhs77_Enemy34Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy35Position;
+        public static BGFieldVector3 __generatedField___Enemy35Position{
+            get{
+                if(_ufle12jhs77_Enemy35Position==null || _ufle12jhs77_Enemy35Position.IsDeleted){
+                    _ufle12jhs77_Enemy35Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5436886224923938933U,16741135867089138853U));
+                }
+                return _ufle12jhs77_Enemy35Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy36Position;
+        public static BGFieldVector3 __generatedField___Enemy36Position{
+            get{
+                if(_ufle12jhs77_Enemy36Position==null || _ufle12jhs77_Enemy36Position.IsDeleted){
+                    _ufle12jhs77_Enemy36Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5496308589511642444U,12302102826203829426U));
+                }
+                return _ufle12jhs77_Enemy36Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy37Position;
+        public static BGFieldVector3 __generatedField___Enemy37Position{
+            get{
+                if(_ufle12jhs77_Enemy37Position==null || _ufle12jhs77_Enemy37Position.IsDeleted){
+                    _ufle12jhs77_Enemy37Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4893676565835675214U,133910357487351436U));
+                }
+                return _ufle12jhs77_Enemy37Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy38Position;
+        public static BGFieldVector3 __generatedField___Enemy38Position{
+            get{
+                if(_ufle12jhs77_Enemy38Position==null || _ufle12jhs77_Enemy38Position.IsDeleted){
+                    _ufle12jhs77_Enemy38Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5694593116672564546U,1564252133406742667U));
+                }
+                return _ufle12jhs77_Enemy38Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy39Position;
+        public static BGFieldVector3 __generatedField___Enemy39Position{
+            get{
+                if(_ufle12jhs77_Enemy39Position==null || _ufle12jhs77_Enemy39Position.IsDeleted){
+                    _ufle12jhs77_Enemy39Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5516074390178098500U,170257222664790970U));
+                }
+                return _ufle12jhs77_Enemy39Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy40Position;
+        public static BGFieldVector3 __generatedField___Enemy40Position{
+            get{
+                if(_ufle12jhs77_Enemy40Position==null || _ufle12jhs77_Enemy40Position.IsDeleted){
+                    _ufle12jhs77_Enemy40Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4612883319398978537U,15058109292029534141U));
+                }
+                return _ufle12jhs77_Enemy40Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy41Position;
+        public static BGFieldVector3 __generatedField___Enemy41Position{
+            get{
+                if(_ufle12jhs77_Enemy41Position==null || _ufle12jhs77_Enemy41Position.IsDeleted){
+                    _ufle12jhs77_Enemy41Position=(BGFieldVector3)MetaDefault.GetField(new BGId(4775369436269750257U,3085705955027072128U));
+                }
+                return _ufle12jhs77_Enemy41Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy42Position;
+        public static BGFieldVector3 __generatedField___Enemy42Position{
+            get{
+                if(_ufle12jhs77_Enemy42Position==null || _ufle12jhs77_Enemy42Position.IsDeleted){
+                    _ufle12jhs77_Enemy42Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5078359629578285969U,4545900239934732962U));
+                }
+                return _ufle12jhs77_Enemy42Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy43Position;
+        public static BGFieldVector3 __generatedField___Enemy43Position{
+            get{
+                if(_ufle12jhs77_Enemy43Position==null || _ufle12jhs77_Enemy43Position.IsDeleted){
+                    _ufle12jhs77_Enemy43Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5168185713911919617U,16397512920377545389U));
+                }
+                return _ufle12jhs77_Enemy43Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy44Position;
+        public static BGFieldVector3 __generatedField___Enemy44Position{
+            get{
+                if(_ufle12jhs77_Enemy44Position==null || _ufle12jhs77_Enemy44Position.IsDeleted){
+                    _ufle12jhs77_Enemy44Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5054281785461176217U,10520354900288921784U));
+                }
+                return _ufle12jhs77_Enemy44Position;
+            }
+        }
+        
+        
+        static BGFieldVector3 _ufle12jhs77_Enemy45Position;
+        public static BGFieldVector3 __generatedField___Enemy45Position{
+            get{
+                if(_ufle12jhs77_Enemy45Position==null || _ufle12jhs77_Enemy45Position.IsDeleted){
+                    _ufle12jhs77_Enemy45Position=(BGFieldVector3)MetaDefault.GetField(new BGId(5037201446516290828U,3493741897313787782U));
+                }
+                return _ufle12jhs77_Enemy45Position;
+            }
+        }
+        
+        
+        #endregion metas and fields
+        
+        #region inputs and outputs
+
+		/// <summary>
+		/// The only required input; it is parsed as a BGId, so it must hold the id in the form BGId
+		/// accepts from a string.
+		/// </summary>
+		[RequiredField]
+		[Tooltip("Entity id")]
+		public FsmString _Id;
+		/// <summary>
+		/// Optional inputs from here on; each one maps to the field of the same name and is skipped
+		/// when set to None.
+		/// </summary>
+		public FsmString name;
+		public FsmVector3 Enemy1Position;
+		public FsmVector3 Enemy2Position;
+		public FsmVector3 Enemy3Position;
+		public FsmVector3 Enemy4Position;
+		public FsmVector3 Enemy5Position;
+		public FsmVector3 Enemy6Position;
+		public FsmVector3 Enemy7Position;
+		public FsmVector3 Enemy8Position;
+		public FsmVector3 Enemy9Position;
+		public FsmVector3 Enemy10Position;
+		public FsmVector3 Enemy11Position;
+		public FsmVector3 Enemy12Position;
+		public FsmVector3 Enemy13Position;
+		public FsmVector3 Enemy14Position;
+		public FsmVector3 Enemy15Position;
+		public FsmVector3 Enemy16Position;
+		public FsmVector3 Enemy17Position;
+		public FsmVector3 Enemy18Position;
+		public FsmVector3 Enemy19Position;
+		public FsmVector3 Enemy20Position;
+		public FsmVector3 Enemy21Position;
+		public FsmVector3 Enemy22Position;
+		public FsmVector3 Enemy23Position;
+		public FsmVector3 Enemy24Position;
+		public FsmVector3 Enemy25Position;
+		public FsmVector3 Enemy26Position;
+		public FsmVector3 Enemy27Position;
+		public FsmVector3 Enemy28Position;
+		public FsmVector3 Enemy29Position;
+		public FsmVector3 Enemy30Position;
+		public FsmVector3 Enemy31Position;
+		public FsmVector3 Enemy32Position;
+		public FsmVector3 Enemy33Position;
+		public FsmVector3 Enemy34Position;
+		public FsmVector3 Enemy35Position;
+		public FsmVector3 Enemy36Position;
+		public FsmVector3 Enemy37Position;
+		public FsmVector3 Enemy38Position;
+		public FsmVector3 Enemy39Position;
+		public FsmVector3 Enemy40Position;
+		public FsmVector3 Enemy41Position;
+		public FsmVector3 Enemy42Position;
+		public FsmVector3 Enemy43Position;
+		public FsmVector3 Enemy44Position;
+		public FsmVector3 Enemy45Position;
+        
+        #endregion inputs and outputs
+
+        /// <summary>
+        /// Clears the optional inputs when the action is reset; the id input is left as it is.
+        /// </summary>
+        public override void Reset() {
+            			name=null;
+			Enemy1Position=null;
+			Enemy2Position=null;
+			Enemy3Position=null;
+			Enemy4Position=null;
+			Enemy5Position=null;
+			Enemy6Position=null;
+			Enemy7Position=null;
+			Enemy8Position=null;
+			Enemy9Position=null;
+			Enemy10Position=null;
+			Enemy11Position=null;
+			Enemy12Position=null;
+			Enemy13Position=null;
+			Enemy14Position=null;
+			Enemy15Position=null;
+			Enemy16Position=null;
+			Enemy17Position=null;
+			Enemy18Position=null;
+			Enemy19Position=null;
+			Enemy20Position=null;
+			Enemy21Position=null;
+			Enemy22Position=null;
+			Enemy23Position=null;
+			Enemy24Position=null;
+			Enemy25Position=null;
+			Enemy26Position=null;
+			Enemy27Position=null;
+			Enemy28Position=null;
+			Enemy29Position=null;
+			Enemy30Position=null;
+			Enemy31Position=null;
+			Enemy32Position=null;
+			Enemy33Position=null;
+			Enemy34Position=null;
+			Enemy35Position=null;
+			Enemy36Position=null;
+			Enemy37Position=null;
+			Enemy38Position=null;
+			Enemy39Position=null;
+			Enemy40Position=null;
+			Enemy41Position=null;
+			Enemy42Position=null;
+			Enemy43Position=null;
+			Enemy44Position=null;
+			Enemy45Position=null;
+        }
+
+        /// <summary>
+        /// Runs once per state entry and always ends with Finish, on the three early exits as on
+        /// success, so the state never waits on this action across frames.
+        /// </summary>
+        public override void OnEnter() {
+            			// Both a None variable and a null string count as missing; an empty string
+            			// passes this check and is left to the id parser below.
+            			if(_Id.IsNone || _Id.Value==null){
+				Debug.LogWarning("Required field _Id is not set");
+				Finish();
+				return;
+			}
+			// Starts as BGId.Empty only so the variable is definitely assigned; every path that
+			// reaches the lookup has replaced it with the parsed id.
+			BGId id=BGId.Empty;
+			// Any exception from parsing is caught and turned into a warning, so a malformed id
+			// string ends the action instead of stopping the state machine.
+			try{
+				id=new BGId(_Id.Value);
+			}catch{
+				Debug.LogWarning("Unable to parse id "+_Id.Value);
+				Finish();
+				return;
+			}
+
+			// The lookup is by id, but every field below is written by the row's index, so the
+			// index is read once from the found entity and reused for all forty-six writes.
+			BGEntity entity=MetaDefault[id];
+			// An id that parses but names no row in this table is reported with the parsed id and
+			// nothing is written.
+			if(entity==null){
+				Debug.LogWarning("No entity found, id="+id);
+				Finish();
+				return;
+			}var index=entity.Index;
+			// A field is written only when its input is not None, so any input left unset keeps
+			// the value already stored in the row; a blank name or a zero vector that is set still
+			// overwrites.
+			if(!name.IsNone){
+				__generatedField___name[index]=name.Value;
+			}
+			if(!Enemy1Position.IsNone){
+				__generatedField___Enemy1Position[index]=Enemy1Position.Value;
+			}
+			if(!Enemy2Position.IsNone){
+				__generatedField___Enemy2Position[index]=Enemy2Position.Value;
+			}
+			if(!Enemy3Position.IsNone){
+				__generatedField___Enemy3Position[index]=Enemy3Position.Value;
+			}
+			if(!Enemy4Position.IsNone){
+				__generatedField___Enemy4Position[index]=Enemy4Position.Value;
+			}
+			if(!Enemy5Position.IsNone){
+				__generatedField___Enemy5Position[index]=Enemy5Position.Value;
+			}
+			if(!Enemy6Position.IsNone){
+				__generatedField___Enemy6Position[index]=Enemy6Position.Value;
+			}
+			if(!Enemy7Position.IsNone){
+				__generatedField___Enemy7Position[index]=Enemy7Position.Value;
+			}
+			if(!Enemy8Position.IsNone){
+				__generatedField___Enemy8Position[index]=Enemy8Position.Value;
+			}
+			if(!Enemy9Position.IsNone){
+				__generatedField___Enemy9Position[index]=Enemy9Position.Value;
+			}
+			if(!Enemy10Position.IsNone){
+				__generatedField___Enemy10Position[index]=Enemy10Position.Value;
+			}
+			if(!Enemy11Position.IsNone){
+				__generatedField___Enemy11Position[index]=Enemy11Position.Value;
+			}
+			if(!Enemy12Position.IsNone){
+				__generatedField___Enemy12Position[index]=Enemy12Position.Value;
+			}
+			if(!Enemy13Position.IsNone){
+				__generatedField___Enemy13Position[index]=Enemy13Position.Value;
+			}
+			if(!Enemy14Position.IsNone){
+				__generatedField___Enemy14Position[index]=Enemy14Position.Value;
+			}
+			if(!Enemy15Position.IsNone){
+				__generatedField___Enemy15Position[index]=Enemy15Position.Value;
+			}
+			if(!Enemy16Position.IsNone){
+				__generatedField___Enemy16Position[index]=Enemy16Position.Value;
+			}
+			if(!Enemy17Position.IsNone){
+				__generatedField___Enemy17Position[index]=Enemy17Position.Value;
+			}
+			if(!Enemy18Position.IsNone){
+				__generatedField___Enemy18Position[index]=Enemy18Position.Value;
+			}
+			if(!Enemy19Position.IsNone){
+				__generatedField___Enemy19Position[index]=Enemy19Position.Value;
+			}
+			if(!Enemy20Position.IsNone){
+				__generatedField___Enemy20Position[index]=Enemy20Position.Value;
+			}
+			if(!Enemy21Position.IsNone){
+				__generatedField___Enemy21Position[index]=Enemy21Position.Value;
+			}
+			if(!Enemy22Position.IsNone){
+				__generatedField___Enemy22Position[index]=Enemy22Position.Value;
+			}
+			if(!Enemy23Position.IsNone){
+				__generatedField___Enemy23Position[index]=Enemy23Position.Value;
+			}
+			if(!Enemy24Position.IsNone){
+				__generatedField___Enemy24Position[index]=Enemy24Position.Value;
+			}
+			if(!Enemy25Position.IsNone){
+				__generatedField___Enemy25Position[index]=Enemy25Position.Value;
+			}
+			if(!Enemy26Position.IsNone){
+				__generatedField___Enemy26Position[index]=Enemy26Position.Value;
+			}
+			if(!Enemy27Position.IsNone){
+				__generatedField___Enemy27Position[index]=Enemy27Position.Value;
+			}
+			if(!Enemy28Position.IsNone){
+				__generatedField___Enemy28Position[index]=Enemy28Position.Value;
+			}
+			if(!Enemy29Position.IsNone){
+				__generatedField___Enemy29Position[index]=Enemy29Position.Value;
+			}
+			if(!Enemy30Position.IsNone){
+				__generatedField___Enemy30Position[index]=Enemy30Position.Value;
+			}
+			if(!Enemy31Position.IsNone){
+				__generatedField___Enemy31Position[index]=Enemy31Position.Value;
+			}
+			if(!Enemy32Position.IsNone){
+				__generatedField___Enemy32Position[index]=Enemy32Position.Value;
+			}
+			if(!Enemy33Position.IsNone){
+				__generatedField___Enemy33Position[index]=Enemy33Position.Value;
+			}
+			if(!Enemy34Position.IsNone){
+				__generatedField___Enemy34Position[index]=Enemy34Position.Value;
+			}
+			if(!Enemy35Position.IsNone){
+				__generatedField___Enemy35Position[index]=Enemy35Position.Value;
+			}
+			if(!Enemy36Position.IsNone){
+				__generatedField___Enemy36Position[index]=Enemy36Position.Value;
+			}
+			if(!Enemy37Position.IsNone){
+				__generatedField___Enemy37Position[index]=Enemy37Position.Value;
+			}
+			if(!Enemy38Position.IsNone){
+				__generatedField___Enemy38Position[index]=Enemy38Position.Value;
+			}
+			if(!Enemy39Position.IsNone){
+				__generatedField___Enemy39Position[index]=Enemy39Position.Value;
+			}
+			if(!Enemy40Position.IsNone){
+				__generatedField___Enemy40Position[index]=Enemy40Position.Value;
+			}
+			if(!Enemy41Position.IsNone){
+				__generatedField___Enemy41Position[index]=Enemy41Position.Value;
+			}
+			if(!Enemy42Position.IsNone){
+				__generatedField___Enemy42Position[index]=Enemy42Position.Value;
+			}
+			if(!Enemy43Position.IsNone){
+				__generatedField___Enemy43Position[index]=Enemy43Position.Value;
+			}
+			if(!Enemy44Position.IsNone){
+				__generatedField___Enemy44Position[index]=Enemy44Position.Value;
+			}
+			if(!Enemy45Position.IsNone){
+				__generatedField___Enemy45Position[index]=Enemy45Position.Value;
+			}
+			
+			
+			// Reached after all set inputs have been written; the writes take effect immediately,
+			// within this single call.
+			Finish();
+
+        }
+    }
+}
