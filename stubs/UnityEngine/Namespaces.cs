@@ -1,0 +1,4 @@
+// Stand-in for UnityEngine namespaces that the scripts name in a using but take no type from yet.
+namespace UnityEngine.SceneManagement
+{
+}
