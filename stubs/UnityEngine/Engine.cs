@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine's Debug, Application, Rigidbody2D, Animator and script attributes: logs go to standard output, no physics runs.
 using System;
+using System.IO;
 
 namespace UnityEngine
 {
@@ -30,6 +31,9 @@ namespace UnityEngine
     {
         /// <summary>The host program is always playing.</summary>
         public static bool isPlaying => true;
+
+        /// <summary>The StreamingAssets folder beside the program.</summary>
+        public static string streamingAssetsPath => Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
     }
 
     /// <summary>Its position is the transform's; velocities are only held.</summary>
@@ -51,6 +55,11 @@ namespace UnityEngine
     }
 
     public abstract class PropertyAttribute : Attribute
+    {
+    }
+
+    [AttributeUsage(AttributeTargets.Field)]
+    public sealed class SerializeField : Attribute
     {
     }
 

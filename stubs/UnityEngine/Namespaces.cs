@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine namespaces that the scripts name in a using but take no type from yet.
-namespace UnityEngine.SceneManagement
+// Stand-in for UnityEngine namespaces that the scripts name in a using but take no type from.
+namespace UnityEngine.EventSystems
 {
 }

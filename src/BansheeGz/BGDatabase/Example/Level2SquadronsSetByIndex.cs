@@ -1,7 +1,6 @@
 using BansheeGz.BGDatabase;
 using UnityEngine;
 using HutongGames.PlayMaker;
-using Tooltip = HutongGames.PlayMaker.TooltipAttribute;
 
 namespace BansheeGz.BGDatabase.Example
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using BansheeGz.BGDatabase;
 using HutongGames.PlayMaker;
 using UnityEngine;
-using Tooltip = HutongGames.PlayMaker.TooltipAttribute;
 namespace BansheeGz.BGDatabase.Example
 {
 	/// <summary>

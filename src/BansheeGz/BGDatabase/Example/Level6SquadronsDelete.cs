@@ -1,7 +1,6 @@
 using UnityEngine;
 using BansheeGz.BGDatabase;
 using HutongGames.PlayMaker;
-using Tooltip = HutongGames.PlayMaker.TooltipAttribute;
 
 namespace BansheeGz.BGDatabase.Example
 {

@@ -1,7 +1,6 @@
 using UnityEngine;
 using HutongGames.PlayMaker;
 using BansheeGz.BGDatabase;
-using Tooltip = HutongGames.PlayMaker.TooltipAttribute;
 
 namespace BansheeGz.BGDatabase.Example
 {

@@ -1,7 +1,6 @@
 using HutongGames.PlayMaker;
 using UnityEngine;
 using BansheeGz.BGDatabase;
-using Tooltip = HutongGames.PlayMaker.TooltipAttribute;
 
 namespace BansheeGz.BGDatabase.Example
 {
