@@ -62,7 +62,7 @@ namespace BansheeGz.BGDatabase
         }
     }
 
-    /// <summary>A scene component bound to one row; the host sets Entity before Awake, as the Inspector does.</summary>
+    /// <summary>A scene component bound to one row; the host may set Entity before Awake, as the Inspector does.</summary>
     public class BGEntityGo : MonoBehaviour
     {
         private BGEntity entity;
@@ -73,7 +73,7 @@ namespace BansheeGz.BGDatabase
             set
             {
                 entity = value;
-                EntityChanged();
+                if (awoken) EntityChanged();
             }
         }
 
@@ -83,8 +83,10 @@ namespace BansheeGz.BGDatabase
 
         public virtual BGMetaEntity MetaConstraint => null;
 
+        /// <summary>Hooks up an entity set before Awake.</summary>
         public virtual void Awake()
         {
+            if (entity != null) EntityChanged();
         }
 
         public virtual void Start()
@@ -95,7 +97,7 @@ namespace BansheeGz.BGDatabase
         {
         }
 
-        /// <summary>Called each time Entity is set.</summary>
+        /// <summary>Called when Entity is set on an awake component.</summary>
         public virtual void EntityChanged()
         {
         }
