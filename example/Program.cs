@@ -37,7 +37,7 @@ namespace Game.Example
             }
             catch (Exception e)
             {
-                return words[0] + " failed: " + e;
+                return words[0] + " failed: " + e.GetType().Name + ": " + e.Message;
             }
         }
 
@@ -90,6 +90,7 @@ namespace Game.Example
             if (type == typeof(int)) return int.Parse(text, CultureInfo.InvariantCulture);
             if (type == typeof(float)) return float.Parse(text, CultureInfo.InvariantCulture);
             if (type == typeof(bool)) return bool.Parse(text);
+            if (typeof(UnityEngine.Object).IsAssignableFrom(type)) return UnityEngine.AddressableAssets.Addressables.LoadAsset<UnityEngine.Object>(text).Result;
             if (type == typeof(Vector3))
             {
                 var parts = text.Split(',').Select(part => float.Parse(part, CultureInfo.InvariantCulture)).ToArray();

@@ -23,6 +23,8 @@ namespace BansheeGz.BGDatabase
 
         public BGRepoEvents Events { get; } = new BGRepoEvents();
 
+        public BGAddons Addons { get; } = new BGAddons();
+
         /// <summary>Loads the database file anew; the metas and fields of the repository before it are marked deleted.</summary>
         public static BGRepo Load()
         {
@@ -33,6 +35,7 @@ namespace BansheeGz.BGDatabase
                 foreach (var metaJson in metasJson) repo.Add(BGMetaEntity.Create(repo, metaJson));
                 foreach (var metaJson in metasJson) repo.metaById[new BGId(metaJson.GetProperty("id").GetString())].LoadRows(metaJson);
                 foreach (var metaJson in metasJson) repo.metaById[new BGId(metaJson.GetProperty("id").GetString())].LoadValues(metaJson);
+                if (document.RootElement.TryGetProperty("addons", out var addons)) repo.Addons.Load(addons);
             }
             if (instance != null)
                 foreach (var meta in instance.metas) meta.MarkDeleted();
