@@ -55,11 +55,6 @@ namespace BansheeGz.BGDatabase
         {
             Meta.Delete(this);
         }
-
-        public override string ToString()
-        {
-            return Name;
-        }
     }
 
     /// <summary>A scene component bound to one row; the host may set Entity before Awake, as the Inspector does.</summary>

@@ -15,8 +15,7 @@ namespace BansheeGz.BGDatabase
         private readonly List<BGMetaEntity> metas = new List<BGMetaEntity>();
         private readonly Dictionary<BGId, BGMetaEntity> metaById = new Dictionary<BGId, BGMetaEntity>();
 
-        /// <summary>The file the repository is loaded from.</summary>
-        public static string DatabaseFile => Path.Combine(AppContext.BaseDirectory, "Resources", "GameRepo.json");
+        private static string DatabaseFile => Path.Combine(AppContext.BaseDirectory, "Resources", "GameRepo.json");
 
         /// <summary>The repository, loaded from DatabaseFile on first use.</summary>
         public static BGRepo I => instance ?? Load();

@@ -12,8 +12,6 @@ namespace UnityEngine
     {
         None = 0,
         HideInHierarchy = 1,
-        HideInInspector = 2,
-        DontSave = 4,
     }
 
     public class Object
@@ -63,19 +61,7 @@ namespace UnityEngine
             return instanceId;
         }
 
-        public override string ToString()
-        {
-            return name + " (" + GetType().Name + ")";
-        }
-
-        /// <summary>Clones a game object with its components' fields and its children; other objects are copied field by field.</summary>
-        public static Object Instantiate(Object original)
-        {
-            var gameObject = original as GameObject;
-            if (gameObject == null) return original.Copy();
-            return gameObject.transform.Clone(gameObject.transform.position, gameObject.transform.rotation);
-        }
-
+        /// <summary>Clones a game object with its components' fields and its children.</summary>
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
             return ((GameObject) original).transform.Clone(position, rotation);
@@ -253,13 +239,6 @@ namespace UnityEngine
         public GameObject gameObject { get; internal set; }
 
         public Transform transform => gameObject.transform;
-
-        public string tag => gameObject.tag;
-
-        public bool CompareTag(string value)
-        {
-            return gameObject.CompareTag(value);
-        }
 
         public T GetComponent<T>()
         {
