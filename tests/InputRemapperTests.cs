@@ -23,6 +23,7 @@ namespace Game.Tests
         public InputRemapperTests()
         {
             ReInput.Reset();
+            Time.deltaTime = 0.02f;
             foreach (var action in Actions) ReInput.mapping.AddAction(action, "Default");
             map.CreateElementMap(0, KeyCode.J);
             map.CreateElementMap(1, KeyCode.L);
