@@ -32,8 +32,8 @@ namespace BansheeGz.BGDatabase
             {
                 var metasJson = document.RootElement.GetProperty("metas").EnumerateArray().ToList();
                 foreach (var metaJson in metasJson) repo.Add(BGMetaEntity.Create(repo, metaJson));
-                foreach (var metaJson in metasJson) repo.metaById[new BGId(metaJson.GetProperty("id").GetString())].LoadRows(metaJson);
-                foreach (var metaJson in metasJson) repo.metaById[new BGId(metaJson.GetProperty("id").GetString())].LoadValues(metaJson);
+                for (var i = 0; i < metasJson.Count; i++) repo.metas[i].LoadRows(metasJson[i]);
+                for (var i = 0; i < metasJson.Count; i++) repo.metas[i].LoadValues(metasJson[i]);
                 if (document.RootElement.TryGetProperty("addons", out var addons)) repo.Addons.Load(addons);
             }
             if (instance != null)
