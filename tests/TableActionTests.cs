@@ -119,6 +119,10 @@ namespace Game.Tests
             Run("LocalizationSetByName _Name=yes name=ok");
 
             Assert.Equal("LocalizationGetById _Id=" + id + " name=ok en=Yes! jp=Hai! finished", Run("LocalizationGetById _Id=" + id + " name en jp"));
+
+            Run("RiftMinersSquadronsCreate name=Drill");
+            Run("RiftMinersSquadronsSetById _Id=" + IdOf("RiftMinersSquadrons", "Drill") + " name=Auger");
+            Assert.Equal("Auger", RiftMinersSquadronsSetById.__generatedField___name[0]);
         }
 
         [Fact]
