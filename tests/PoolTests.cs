@@ -101,7 +101,7 @@ namespace Game.Tests
             var pool = PlayMakerPool.CreatePool(prefab);
             var instances = Enumerable.Range(0, 3).Select(i => PlayMakerPool.Spawn(prefab, Vector3.zero, Quaternion.identity)).ToArray();
 
-            PlayMakerPool.DespawnAll(prefab);
+            PlayMakerPool.DespawnAll(instances[1]);
 
             Assert.Equal(0, pool.Spawned);
             Assert.Equal(3, pool.Unused);
@@ -147,7 +147,7 @@ namespace Game.Tests
         {
             var pool = PlayMakerPool.CreatePool(prefab, 2, true);
             var instances = new[] {PlayMakerPool.Spawn(prefab, Vector3.zero, Quaternion.identity), PlayMakerPool.Spawn(prefab, Vector3.zero, Quaternion.identity)};
-            PlayMakerPool.DespawnAll(prefab);
+            PlayMakerPool.DespawnAll(instances[0]);
             Object.Destroy(instances[1]);
 
             var spawned = PlayMakerPool.Spawn(prefab, Vector3.zero, Quaternion.identity);
@@ -178,6 +178,19 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void HiddenPoolsWithoutOrganizingHaveNoRoot()
+        {
+            PlayMakerPool.SceneRoot = null;
+            PlayMakerPrefs.HidePoolsInHierarchy = true;
+
+            Assert.Null(PlayMakerPool.CreateSceneRoot());
+            var instance = PlayMakerPool.Spawn(prefab, Vector3.zero, Quaternion.identity);
+            instance.Despawn();
+            Assert.Equal(HideFlags.HideInHierarchy, instance.hideFlags);
+            Assert.Null(instance.transform.parent);
+        }
+
+        [Fact]
         public void InstancesAreNamedOnlyWhenAutoNamingIsOn()
         {
             PlayMakerPrefs.AutoNamePoolInstances = false;
@@ -204,7 +217,7 @@ namespace Game.Tests
                 Assert.Equal(2, raised);
                 PlayMakerPool.GetPool(prefab).Despawn(instance, false);
                 Assert.Equal(2, raised);
-                PlayMakerPool.DespawnAll(prefab);
+                PlayMakerPool.GetPool(prefab).DespawnAll();
                 Assert.Equal(3, raised);
             }
             finally

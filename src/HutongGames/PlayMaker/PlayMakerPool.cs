@@ -70,7 +70,7 @@ namespace HutongGames.PlayMaker {
                 SceneRoot = new GameObject("PlayMaker Pools");
             }
 
-            if (PlayMakerPrefs.HidePoolsInHierarchy)
+            if (PlayMakerPrefs.HidePoolsInHierarchy && SceneRoot != null)
             {
                 SceneRoot.hideFlags = HideFlags.HideInHierarchy;
             }
@@ -294,9 +294,9 @@ namespace HutongGames.PlayMaker {
 		{
 			int instanceId = instance.GetInstanceID();
 
-			if (PoolsLookUpTable.ContainsKey(instanceId))
+			if (InstancesLookUpTable.ContainsKey(instanceId))
 			{
-				PoolsLookUpTable[instanceId].DespawnAll();
+				InstancesLookUpTable[instanceId].DespawnAll();
 			}
 
 			return false;
