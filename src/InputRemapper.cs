@@ -140,15 +140,15 @@ public class InputRemapper : MonoBehaviour
     private void ListenForInput(InputData inputData)
     {
 
-        // Replaces the action's first existing binding in the map; First() throws if the action
-        // has none there.
+        // Replaces the action's existing binding for the selected half in the map, else its first
+        // binding; First() throws if the action has none there.
         inputMapper.Start(new InputMapper.Context()
         {
             actionId = inputData.action.id,
             controllerMap = controllerMap,
             actionRange = inputData.actionRange,
             // This optional param will cause this existing ActionElementMap to be replaced with the new one after input is captured.
-            actionElementMapToReplace = controllerMap.ElementMapsWithAction(inputData.action.id).First(),
+            actionElementMapToReplace = controllerMap.ElementMapsWithAction(inputData.action.id).FirstOrDefault(m => inputData.actionRange == Rewired.AxisRange.Full || m.axisContribution == (inputData.actionRange == Rewired.AxisRange.Positive ? Rewired.Pole.Positive : Rewired.Pole.Negative)) ?? controllerMap.ElementMapsWithAction(inputData.action.id).First(),
         });
     }
     

@@ -84,6 +84,18 @@ namespace Game.Tests
         }
 
         [Fact]
+        public void RebindingOneHalfOfAnAxisKeepsTheOtherHalf()
+        {
+            remapper.selectedAction = 1;
+            Frame(KeyCode.Return);
+            Frame();
+            Frame(KeyCode.H);
+
+            Assert.Equal("H", labels[1].text);
+            Assert.Equal(new[] {KeyCode.A, KeyCode.H}, KeysOf(3));
+        }
+
+        [Fact]
         public void AConflictWithAnUnprotectedBindingReplacesIt()
         {
             ListenForMissile();

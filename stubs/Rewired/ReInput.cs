@@ -20,6 +20,12 @@ namespace Rewired
         Negative = 2,
     }
 
+    public enum Pole
+    {
+        Positive = 0,
+        Negative = 1,
+    }
+
     public static class ReInput
     {
         private static HashSet<KeyCode> held = new HashSet<KeyCode>();
@@ -124,7 +130,7 @@ namespace Rewired
         {
             this.actionId = actionId;
             this.keyCode = keyCode;
-            this.axisRange = axisRange;
+            axisContribution = axisRange == AxisRange.Negative ? Pole.Negative : Pole.Positive;
             this.isProtected = isProtected;
         }
 
@@ -132,7 +138,8 @@ namespace Rewired
 
         public KeyCode keyCode { get; }
 
-        public AxisRange axisRange { get; }
+        /// <summary>Which way the key moves the action: a key for an axis's negative half pulls it below zero.</summary>
+        public Pole axisContribution { get; }
 
         /// <summary>A protected binding is not to be taken over by a new one.</summary>
         public bool isProtected { get; }
@@ -211,7 +218,7 @@ namespace Rewired
         public float GetAxis(string actionName)
         {
             var value = Bindings(actionName).Where(binding => ReInput.IsHeld(binding.keyCode, false))
-                .Sum(binding => binding.axisRange == AxisRange.Negative ? -1f : 1f);
+                .Sum(binding => binding.axisContribution == Pole.Negative ? -1f : 1f);
             return Math.Max(-1f, Math.Min(1f, value));
         }
 
