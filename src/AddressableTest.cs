@@ -6,6 +6,6 @@ public class AddressableTest : MonoBehaviour
     void Start()
     {
         // Loads one enemy prefab, using its project path as the address.
-        var op = Addressables.LoadAsset<GameObject>("Assets/Prefabs/Enemy Prefabs/Pirates/Provoker/Provoker.prefab");
+        Addressables.LoadAsset<GameObject>("Assets/Prefabs/Enemy Prefabs/Pirates/Provoker/Provoker.prefab");
     }
 }
